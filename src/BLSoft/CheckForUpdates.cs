@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.IO;
 
 namespace BLSoft
 {
@@ -37,8 +38,12 @@ namespace BLSoft
 		{
 			try
 			{
-				Uri database = new Uri(new Uri(AppDomain.CurrentDomain.BaseDirectory), ConfigurationManager.AppSettings["CheckForUpdates"]);
-				return Array.Find(XmlHelper.Deserialize<Product[]>(database.AbsoluteUri), p => p.name == productName);
+				string database = ConfigurationManager.AppSettings["CheckForUpdates"];
+				if (!database.Contains("://"))
+				{
+					database = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, database);
+				}
+				return Array.Find(XmlHelper.Deserialize<Product[]>(database), p => p.name == productName);
 			}
 			catch (Exception x)
 			{
