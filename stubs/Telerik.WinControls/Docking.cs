@@ -17,16 +17,11 @@ namespace Telerik.WinControls.UI.Docking
 {
 	public enum DockWindowInsertOrder
 	{
-		Default,
-		ToBack,
-		ToFront
+		ToBack
 	}
 
 	public enum SplitPanelSizeMode
 	{
-		Auto,
-		Absolute,
-		Relative,
 		Fill
 	}
 
