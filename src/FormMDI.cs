@@ -51,6 +51,7 @@ namespace APReader
 				}
 
 			}
+			fN.Dispose();
 
 			XmlHelper.Serialize<List<MRinstance>>(Globals.instances, Globals.instancesFile);
 		}
@@ -93,6 +94,7 @@ namespace APReader
 		{
 			Form formAbout = new BLSoft.FormAbout();
 			formAbout.ShowDialog();
+			formAbout.Dispose();
 		}
 
 		private void radMenuItemExit_Click(object sender, EventArgs e)
@@ -158,6 +160,7 @@ namespace APReader
 
 				Form formUpdate = new FormUpdate();
 				formUpdate.ShowDialog();
+				formUpdate.Dispose();
 			}
 		}
 
@@ -186,6 +189,7 @@ namespace APReader
 
 			Form formUpdate = new FormUpdate();
 			formUpdate.ShowDialog();
+			formUpdate.Dispose();
 		}
 
 		private void radMenuItemReleaseNotes_Click(object sender, EventArgs e)
