@@ -194,10 +194,10 @@ namespace APReader
 
 		private void radMenuItemReleaseNotes_Click(object sender, EventArgs e)
 		{
-			string currentVersion = CheckForUpdates.GetReleaseNotesURL(Application.ProductName);
-			if ((currentVersion != null) && (currentVersion.Length > 0))
+			string releaseNotesURL = CheckForUpdates.GetReleaseNotesURL(Application.ProductName);
+			if ((releaseNotesURL != null) && (releaseNotesURL.Length > 0))
 			{
-				Process.Start(currentVersion);
+				Process.Start(releaseNotesURL);
 			}
 			else
 			{
